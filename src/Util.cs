@@ -269,15 +269,16 @@ namespace Alrilix.Common {
         private static readonly ConcurrentDictionary<Type, ResourceManager> resources = new ConcurrentDictionary<Type, ResourceManager>();
         /// <summary>
         /// The expression must be a plain member access on a static resource property, otherwise
-        /// the cast fails. The declaring type needs a public static ResourceManager property, which
-        /// is looked up once per type and cached.
+        /// the cast fails. The declaring type needs a static ResourceManager property, public or not
+        /// (a generated resource class has an internal one), which is looked up once per type and
+        /// cached.
         /// </summary>
         public static string GetString(Expression<Func<string>> resourceString, CultureInfo culture)
         {
             var member = (MemberExpression) resourceString.Body;
             var manager = resources.GetOrAdd(member.Member.DeclaringType, resourceType =>
             {
-                var managerProperty = resourceType.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public);
+                var managerProperty = resourceType.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
                 var resourceManager = (ResourceManager) managerProperty.GetValue(null, null);
                 return resourceManager;
             });
