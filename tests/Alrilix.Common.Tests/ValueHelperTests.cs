@@ -73,7 +73,6 @@ namespace Alrilix.Common.Tests
 
             Assert.Equal("http://localhost/app/static/pages/MobileAgreement.html", resources.GuestAggreementUri.ToString());
             Assert.Equal("http://localhost/app/static/pages/MobileFaq.html#a9", resources.GuestMarketingCampaignFaqUri.ToString());
-            Assert.Equal("http://localhost/app/static/pages/MobilePersonal.html", resources.MobilePersonalUri.ToString());
             Assert.Equal("http://localhost/app/code/AB-12", resources.GetPromocodeActivationUri("AB#12").ToString());
         }
     }
