@@ -32,16 +32,14 @@ namespace Alrilix.Common.Wcf.Logging
         public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
         {
             var action = request.Headers.Action ?? string.Empty;
-            var remoteEndpoint = request.Properties.ContainsKey(RemoteEndpointMessageProperty.Name)
-                ? (RemoteEndpointMessageProperty) request.Properties[RemoteEndpointMessageProperty.Name]
-                : null;
+            request.Properties.TryGetValue(RemoteEndpointMessageProperty.Name, out var remoteEndpoint);
 
             return new InvokeDetail
             {
                 StartTime = DateTime.Now,
                 MethodName = action.Split('/').Last(),
                 ServiceUri = request.Headers.To?.ToString(),
-                ClientAddress = remoteEndpoint?.Address,
+                ClientAddress = (remoteEndpoint as RemoteEndpointMessageProperty)?.Address,
                 InvokeDuration = Stopwatch.StartNew(),
                 Request = logRequestResponseMessages ? ReadMessage(ref request) : null,
             };
