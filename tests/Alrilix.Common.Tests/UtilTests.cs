@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
+// Test classes run one at a time: Mono 6.8 crashes now and then when they load assemblies in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Alrilix.Common.Tests
 {
     public class UtilTests

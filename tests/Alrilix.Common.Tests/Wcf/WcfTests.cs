@@ -79,6 +79,18 @@ namespace Alrilix.Common.Tests.Wcf
             }
         }
 
+        /// <summary>
+        /// Mono 6.8's HttpListenerManagerTable.GetOrCreate adds a host to a static list without a
+        /// lock, so HTTP hosts that open at the same moment can fail there. Each host is registered
+        /// here one after the other, the library stays as it is.
+        /// </summary>
+        private static void WorkAroundMonoListenerTable(ServiceHost host)
+        {
+            var table = typeof(ServiceHostBase).Assembly.GetType("System.ServiceModel.Channels.Http.HttpListenerManagerTable");
+            var getOrCreate = table?.GetMethod("GetOrCreate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            getOrCreate?.Invoke(null, new object[] { host });
+        }
+
         [Fact]
         public void StartAllOpensHostsThatLogCallsAndStopAllSafeClosesThem()
         {
@@ -87,6 +99,10 @@ namespace Alrilix.Common.Tests.Wcf
             var plain = CreateHost(typeof(EchoService), out var plainAddress);
             var withMessages = CreateHost(typeof(MessageLoggedEchoService), out var withMessagesAddress);
             var hosts = new[] { plain, withMessages };
+            foreach (var host in hosts)
+            {
+                WorkAroundMonoListenerTable(host);
+            }
 
             hosts.StartAll();
             Assert.All(hosts, host => Assert.Equal(CommunicationState.Opened, host.State));
