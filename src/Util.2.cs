@@ -233,7 +233,7 @@ namespace Alrilix.Common
             {
                 var bytes = new byte[4];
                 generator.GetBytes(bytes);
-                var number = BitConverter.ToUInt32(bytes, 0) % 9999;
+                var number = BitConverter.ToUInt32(bytes, 0) % 10000;
                 return string.Format("{0:0000}", number);
             }
         }

@@ -188,9 +188,9 @@ namespace Alrilix.Common {
             {
                 var bytes = new byte[4];
                 rng.GetBytes(bytes);
-                // Four bytes from a cryptographic generator are reduced modulo 9999 and
+                // Four bytes from a cryptographic generator are reduced modulo 10000 and
                 // zero-padded to four digits, e.g. 42 becomes "0042".
-                return String.Format("{0:0000}", BitConverter.ToUInt32(bytes, 0) % 9999);
+                return String.Format("{0:0000}", BitConverter.ToUInt32(bytes, 0) % 10000);
             }
         }
 

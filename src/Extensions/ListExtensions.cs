@@ -96,10 +96,9 @@ namespace Alrilix.Common.Extensions
             for (int i = 0; i < n; i++)
             {
                 int k = n - i;
-                // The upper bound of Next is exclusive, so j is below k and the element at k is
-                // always swapped with an earlier one. For two or more items, no element stays in
-                // its place.
-                var j = rng.Next(0, k);
+                // The upper bound of Next is exclusive, so j runs from 0 to k and the element at k
+                // may stay in its place; every order is equally likely.
+                var j = rng.Next(0, k + 1);
                 var value = items[j];
                 items[j] = items[k];
                 items[k] = value;

@@ -84,14 +84,23 @@ namespace Alrilix.Common.Tests
         }
 
         [Fact]
-        public void ShuffleKeepsTheItemsAndMovesEachOne()
+        public void ShuffleKeepsTheItemsAndCanGiveEveryOrder()
         {
             IList<int> items = Enumerable.Range(0, 10).ToList();
 
             items.Shuffle();
 
             Assert.Equal(Enumerable.Range(0, 10), items.OrderBy(x => x));
-            Assert.All(Enumerable.Range(0, 10), i => Assert.NotEqual(i, items[i]));
+
+            // Three items have six orders; 600 shuffles miss one only by a chance below 1e-40.
+            var orders = new HashSet<string>();
+            for (var i = 0; i < 600; i++)
+            {
+                IList<int> three = new List<int> { 0, 1, 2 };
+                three.Shuffle();
+                orders.Add(string.Join(",", three));
+            }
+            Assert.Equal(6, orders.Count);
         }
     }
 }
