@@ -147,13 +147,13 @@ namespace Alrilix.Common {
             }
 
             // 2) Попытка считать короткий код
-            bool isSortCode = track.Length == CommonVariables.BarcodeLength + 1 && track[0] == CommonVariables.BarcodePrefix &&
-                              BarcodeEan8.IsValid(track) && int.TryParse(track.Substring(0, CommonVariables.BarcodeLength), out barCode);
-            if (isSortCode)
+            bool isShortCode = track.Length == CommonVariables.BarcodeLength + 1 && track[0] == CommonVariables.BarcodePrefix &&
+                               BarcodeEan8.IsValid(track) && int.TryParse(track.Substring(0, CommonVariables.BarcodeLength), out barCode);
+            if (isShortCode)
             {
                 // The check digit is dropped, so Code holds only the first BarcodeLength digits.
                 result = new GetBarCodeResult(barCode);
-                return isSortCode;
+                return isShortCode;
             }
 
             // 3) Попытка считать длинный код
@@ -211,7 +211,7 @@ namespace Alrilix.Common {
 
         /// <summary>
         /// Throws on null, and strings shorter than four characters come back unchanged.
-        /// amountToMask is the number of characters left visible, split between both ends. Length
+        /// unmaskedLength is the number of characters left visible, split between both ends. Length
         /// 10 keeps 3 at each end with 4 stars between, length 5 keeps 1 at each end with 3 stars,
         /// and from length 14 up it keeps 4 at each end.
         /// </summary>
@@ -227,11 +227,11 @@ namespace Alrilix.Common {
                 return stringToMask;
             }
 
-            var amountToMask = Math.Min(stringToMask.Length / 2, 8);
+            var unmaskedLength = Math.Min(stringToMask.Length / 2, 8);
             // Rounded up to even so both ends keep the same count.
-            amountToMask = amountToMask % 2 == 0 ? amountToMask : amountToMask + 1;
-            var half = amountToMask / 2;
-            var maskedString = stringToMask.Substring(0, half) + new string('*', stringToMask.Length - amountToMask) + stringToMask.Substring(stringToMask.Length - half);
+            unmaskedLength = unmaskedLength % 2 == 0 ? unmaskedLength : unmaskedLength + 1;
+            var half = unmaskedLength / 2;
+            var maskedString = stringToMask.Substring(0, half) + new string('*', stringToMask.Length - unmaskedLength) + stringToMask.Substring(stringToMask.Length - half);
             return maskedString;
         }
 

@@ -18,8 +18,8 @@ namespace Alrilix.Common
         /// </summary>
         public static void WaitForPendingOperation(ServiceBase service, Task threadBody)
         {
-            var addCounter = DateTime.Now;
-            while (DateTime.Now.Subtract(addCounter) <= PendingOperationTimeout)
+            var waitStart = DateTime.Now;
+            while (DateTime.Now.Subtract(waitStart) <= PendingOperationTimeout)
             {
                 if (threadBody.Wait(PendingOperationRequestTimeout))
                 {

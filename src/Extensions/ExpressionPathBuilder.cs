@@ -76,13 +76,13 @@ namespace Alrilix.Common.Extensions
         {
             // Walks from the outer member inward, so names arrive leaf first and are reversed at
             // the end. x => x.Address.City gives "Address.City", with MemberType the type of City.
-            var tuple = expr;
+            var expression = expr;
             var path = new List<string>();
             Type memberType = null;
 
-            while (tuple != null)
+            while (expression != null)
             {
-                var nameAndRest = GetNameAndRestExpr(tuple);
+                var nameAndRest = GetNameAndRestExpr(expression);
                 if (nameAndRest == null)
                 {
                     // Node was expected to terminate the walk.
@@ -95,7 +95,7 @@ namespace Alrilix.Common.Extensions
                 }
                 // Keeps the first type found, which belongs to the last member of the path.
                 memberType = memberType ?? nameAndRest.Item2;
-                tuple = nameAndRest.Item3;
+                expression = nameAndRest.Item3;
             }
             path.Reverse();
 

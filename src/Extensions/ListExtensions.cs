@@ -73,13 +73,13 @@ namespace Alrilix.Common.Extensions
             {
                 throw new ArgumentOutOfRangeException("count");
             }
-            // num is the exclusive lower bound of the scan.
-            int num = startIndex - count;
-            for (int num2 = startIndex; num2 > num; num2--)
+            // endIndex is the exclusive lower bound of the scan.
+            int endIndex = startIndex - count;
+            for (int index = startIndex; index > endIndex; index--)
             {
-                if (match(items[num2]))
+                if (match(items[index]))
                 {
-                    return num2;
+                    return index;
                 }
             }
             return -1;
