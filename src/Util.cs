@@ -20,11 +20,11 @@ namespace Alrilix.Common {
 
         /// <summary>
         /// Characters trimmed from both ends of a scanned track and accepted by GetMessage as a
-        /// sentence ending. Keep SpecialCharactersStrings in step with this list.
+        /// sentence ending.
         /// </summary>
         private static readonly char[] SpecialCharacters = { '.', '?', '!', '\"', '&', '\'', '*', '+', ',', ':', ';', '<', '=', '>', '@', '_', ' ' }; 
         
-        private static readonly string[] SpecialCharactersStrings = new[] { '.', '?', '!', '\"', '&', '\'', '*', '+', ',', ':', ';', '<', '=', '>', '@', '_', ' ' }
+        private static readonly string[] SpecialCharactersStrings = SpecialCharacters
             .Select(x => x.ToString()).ToArray();
 
         public class GetBarCodeResult
@@ -231,8 +231,7 @@ namespace Alrilix.Common {
             // Rounded up to even so both ends keep the same count.
             unmaskedLength = unmaskedLength % 2 == 0 ? unmaskedLength : unmaskedLength + 1;
             var half = unmaskedLength / 2;
-            var maskedString = stringToMask.Substring(0, half) + new string('*', stringToMask.Length - unmaskedLength) + stringToMask.Substring(stringToMask.Length - half);
-            return maskedString;
+            return stringToMask.Substring(0, half) + new string('*', stringToMask.Length - unmaskedLength) + stringToMask.Substring(stringToMask.Length - half);
         }
 
         /// <summary>
@@ -279,8 +278,7 @@ namespace Alrilix.Common {
             var manager = resources.GetOrAdd(member.Member.DeclaringType, resourceType =>
             {
                 var managerProperty = resourceType.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-                var resourceManager = (ResourceManager) managerProperty.GetValue(null, null);
-                return resourceManager;
+                return (ResourceManager) managerProperty.GetValue(null, null);
             });
             // If the given culture yields null, the lookup is repeated with the current UI
             // culture.
@@ -297,7 +295,7 @@ namespace Alrilix.Common {
         {
             // True only for values defined by name. A combination of flags with no named member
             // gives false.
-            return ((T[])Enum.GetValues(typeof(T))).Cast<T>().Any(v => v.Equals(enumValue));
+            return ((T[])Enum.GetValues(typeof(T))).Any(v => v.Equals(enumValue));
         }
 
         public static T ToEnum<T>(this string str)
